@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Calnono
+{
+    public partial class App : Application
+    {
+    }
+}
